@@ -26,15 +26,12 @@ namespace Autodesk.Aec.Building.Hvac.DatabaseServices
 		public unsafe void ConvertFrom(Autodesk.Aec.Building.DatabaseServices.Segment segment)
 		{
 			AecbDbDuct* impObj = GetImpObj();
-			AecbDbBuildingServiceMember* pSegment = null;
+			AecbDbSegment* pSegment = null;
 			if (segment != null)
 			{
-				void* p1 = (void*)segment.UnmanagedObject;
-				pSegment = (AecbDbBuildingServiceMember*)p1;
+				pSegment = (AecbDbSegment*)segment.UnmanagedObject;
 			}
-			// The member pointer is recast to a segment pointer because the native ConvertFrom
-			// takes a segment.
-			Interop.Check((int)impObj->ConvertFrom((AecbDbSegment*)pSegment));
+			Interop.Check((int)impObj->ConvertFrom(pSegment));
 			GC.KeepAlive(this);
 		}
 	}

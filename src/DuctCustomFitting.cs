@@ -29,8 +29,7 @@ namespace Autodesk.Aec.Building.Hvac.DatabaseServices
 			AecbDbMultiSegment* pMultiSegment = null;
 			if (multiSegment != null)
 			{
-				void* p1 = (void*)multiSegment.UnmanagedObject;
-				pMultiSegment = (AecbDbMultiSegment*)p1;
+				pMultiSegment = (AecbDbMultiSegment*)multiSegment.UnmanagedObject;
 			}
 			Interop.Check((int)impObj->ConvertFrom(pMultiSegment));
 			GC.KeepAlive(this);

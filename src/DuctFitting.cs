@@ -33,8 +33,7 @@ namespace Autodesk.Aec.Building.Hvac.DatabaseServices
 			AecbDbFitting* pFitting = null;
 			if (fitting != null)
 			{
-				void* p1 = (void*)fitting.UnmanagedObject;
-				pFitting = (AecbDbFitting*)p1;
+				pFitting = (AecbDbFitting*)fitting.UnmanagedObject;
 			}
 			Interop.Check((int)impObj->ConvertFrom(pFitting));
 			GC.KeepAlive(this);
